@@ -78,9 +78,16 @@ public int theresult;
 
 void Update()
     {
-    // Shows the value from the previous frame, since the digits are parsed at the end of Update,
-    // so the display lags input by one frame.
-    theresulttext.text = thefinalresult.ToString();
+       // Empty or non-numeric text fails to parse and sets the digit to 0.
+       int.TryParse(AA.text, out A);
+       int.TryParse(AA1.text, out A1);
+       int.TryParse(AA2.text, out A2);
+       int.TryParse(AA3.text, out A3);
+       int.TryParse(AA4.text, out A4);
+       int.TryParse(AA5.text, out A5);
+       int.TryParse(AA6.text, out A6);
+       int.TryParse(AA7.text, out A7);
+       int.TryParse(AA8.text, out A8);
 
         // Odd positions are doubled; a doubled digit up to 18 gives at most two decimal digits, so
         // tens plus units is its digit sum, e.g. 7*2=14 gives 1+4=5.
@@ -138,21 +145,8 @@ thefinalresult = 10 - F;
         {
             thefinalresult = 0;
         }
-        
 
-
-
-
-       // Empty or non-numeric text fails to parse and sets the digit to 0.
-       int.TryParse(AA.text, out A);
-       int.TryParse(AA1.text, out A1);
-       int.TryParse(AA2.text, out A2);
-       int.TryParse(AA3.text, out A3);
-       int.TryParse(AA4.text, out A4);
-       int.TryParse(AA5.text, out A5);
-       int.TryParse(AA6.text, out A6);
-       int.TryParse(AA7.text, out A7);
-       int.TryParse(AA8.text, out A8);
+    theresulttext.text = thefinalresult.ToString();
     }
 
 }
